@@ -1,0 +1,1 @@
+<%@ Application Inherits="TestProject.MvcApplication" Language="C#" %>
