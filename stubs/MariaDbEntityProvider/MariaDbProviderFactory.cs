@@ -142,8 +142,7 @@ namespace MariaDbEntityProvider
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            PrimitiveTypeKind kind = ((PrimitiveType)edmType.EdmType).PrimitiveTypeKind;
-            return TypeUsage.CreateDefaultTypeUsage(GetStoreTypes().First(type => type.PrimitiveTypeKind == kind));
+            throw new NotSupportedException(edmType.EdmType.Name);
         }
 
         protected override XmlReader GetDbInformation(string informationType)
