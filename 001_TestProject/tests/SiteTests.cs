@@ -30,7 +30,7 @@ namespace TestProject.Tests
             RouteData root = routes.GetRouteData(new Context("~/"));
             Assert.Equal("Home", root.Values["controller"]);
             Assert.Equal("Index", root.Values["action"]);
-            Assert.IsType<StopRoutingHandler>(routes.GetRouteData(new Context("~/WebResource.axd/x")).RouteHandler);
+            Assert.IsType<StopRoutingHandler>(routes.GetRouteData(new Context("~/WebResource.axd")).RouteHandler);
         }
 
         [Fact]
