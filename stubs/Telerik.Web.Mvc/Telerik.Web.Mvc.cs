@@ -13,9 +13,9 @@ namespace Telerik.Web.Mvc
     {
         public GridModel(IEnumerable data)
         {
-            // Read here once: the rows may come from a result that can be enumerated only once.
+            // Counts the rows, then reads them, as a grid counts before it pages.
+            Total = data.Cast<object>().Count();
             Data = data.Cast<object>().ToList();
-            Total = Data.Count;
         }
 
         public IList Data { get; private set; }

@@ -30,9 +30,18 @@ namespace TestProject.Controllers
         [GridAction]
         public ActionResult _Grid()
         {
+            // ToList runs the procedure once; the grid counts the rows and then reads them.
             return View(new GridModel(
-                db.SP_GET_LIAISONS()
+                db.SP_GET_LIAISONS().ToList()
                 ));
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                db.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
