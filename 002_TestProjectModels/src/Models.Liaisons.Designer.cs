@@ -59,8 +59,8 @@ namespace TestProject.Models {
         /// <summary>
         /// Deprecated Method for adding a new object to the GARVADEX_Liaison EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
-        public void AddToGARVADEX_Liaison(GARVADEX_Liaison garvaDex_Liaison) {
-            base.AddObject("GARVADEX_Liaison", garvaDex_Liaison);
+        public void AddToGARVADEX_Liaison(GARVADEX_Liaison gARVADEX_Liaison) {
+            base.AddObject("GARVADEX_Liaison", gARVADEX_Liaison);
         }
         #endregion
 
@@ -99,9 +99,9 @@ namespace TestProject.Models {
         /// </summary>
         /// <param name="cOMPANY_ID">Initial value of the COMPANY_ID property.</param>
         public static GARVADEX_Liaison CreateGARVADEX_Liaison(int cOMPANY_ID) {
-            GARVADEX_Liaison garvaDex_Liaison = new GARVADEX_Liaison();
-            garvaDex_Liaison.COMPANY_ID = cOMPANY_ID;
-            return garvaDex_Liaison;
+            GARVADEX_Liaison gARVADEX_Liaison = new GARVADEX_Liaison();
+            gARVADEX_Liaison.COMPANY_ID = cOMPANY_ID;
+            return gARVADEX_Liaison;
         }
         #endregion
         #region Primitive Properties

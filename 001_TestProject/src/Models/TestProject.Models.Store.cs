@@ -69,10 +69,10 @@ namespace TestProject.Models
         /// <summary>
         /// Deprecated Method for adding a new object to the GARVADEX_Liaison EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
         /// </summary>
-        public void AddToGARVADEX_Liaison(GARVADEX_Liaison garvaDex_Liaison)
+        public void AddToGARVADEX_Liaison(GARVADEX_Liaison gARVADEX_Liaison)
         {
             // Attaches the object as Added, so the next SaveChanges inserts it.
-            base.AddObject("GARVADEX_Liaison", garvaDex_Liaison);
+            base.AddObject("GARVADEX_Liaison", gARVADEX_Liaison);
         }
 
         #endregion
@@ -125,10 +125,10 @@ namespace TestProject.Models
         public static GARVADEX_Liaison CreateGARVADEX_Liaison(global::System.Int32 cOMPANY_ID)
         {
             // Only the key is set; every string column starts as null, which the model allows.
-            GARVADEX_Liaison garvaDex_Liaison = new GARVADEX_Liaison();
+            GARVADEX_Liaison gARVADEX_Liaison = new GARVADEX_Liaison();
             // Goes through the key setter, so change notifications fire even on a new object.
-            garvaDex_Liaison.COMPANY_ID = cOMPANY_ID;
-            return garvaDex_Liaison;
+            gARVADEX_Liaison.COMPANY_ID = cOMPANY_ID;
+            return gARVADEX_Liaison;
         }
 
         #endregion
